@@ -2,9 +2,6 @@ using System;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using SCM.Contract.ConvertValue.Mobile;
 using SCM.Contract.ConvertValue.Configration;
-using SCM.Contract.ConvertValue.Outbound.OrderToShipment;
-using SCM.Contract.ConvertValue.Outbound.Loadboard;
-using SCM.Contract.ConvertValue.Settlement;
 
 namespace SCM.Mobile.DTO.Query
 {

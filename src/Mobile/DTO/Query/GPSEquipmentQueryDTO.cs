@@ -1,7 +1,6 @@
 using System;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using SCM.Contract.ConvertValue.Configration;
-using SCM.Contract.ConvertValue.Resources.GPSEquipment;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System.Runtime.Serialization;
 

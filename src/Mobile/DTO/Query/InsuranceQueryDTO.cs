@@ -1,7 +1,6 @@
 using System;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using SCM.Contract.ConvertValue.Configration;
-using SCM.Contract.ConvertValue.Outbound.BaseServices.Insurances;
 using Quantum.FrameWorkCore.WebUI.UDF;
 
 namespace SCM.Mobile.DTO.Query

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using SCM.Contract.ConvertValue.Configration;
-using SCM.Core.DataConvertPlugsIn;
 
 namespace SCM.Mobile.DTO.Customization
 {

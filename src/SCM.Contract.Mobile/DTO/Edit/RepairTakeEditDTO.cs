@@ -2,7 +2,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using SCM.Contract.ConvertValue.Configration;
 using SCM.Contract.ConvertValue.Mobile;
-using SCM.Common.Tool.ModelExtensions;
 using SCM.Mobile.DTO.Query;
 using System;
 using System.Collections.Generic;

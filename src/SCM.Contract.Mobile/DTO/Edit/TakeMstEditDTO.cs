@@ -1,8 +1,6 @@
-using Quantum.FrameWorkCore.WebUI;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using SCM.Contract.ConvertValue.Configration;
 using SCM.Contract.ConvertValue.Mobile;
-using SCM.Common.Tool.ModelExtensions;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

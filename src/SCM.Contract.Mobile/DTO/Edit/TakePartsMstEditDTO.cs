@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.WebUI;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using SCM.Contract.ConvertValue.Configration;
 using SCM.Contract.ConvertValue.Mobile;

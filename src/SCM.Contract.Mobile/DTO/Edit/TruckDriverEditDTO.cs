@@ -3,9 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using SCM.Contract.ConvertValue.Configration;
-using SCM.Core.DataConvertPlugsIn;
 using SCM.Mobile.DTO.Query;
-using SCM.Mobile.Model.Models;
 
 namespace SCM.Mobile.DTO.Edit
 {

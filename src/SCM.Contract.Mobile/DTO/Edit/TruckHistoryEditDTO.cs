@@ -1,11 +1,8 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.WebModel;
-using SCM.Mobile.Model.Models;
 using SCM.Cloud.DTO.CommonData;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.WebUI.ControlPlugsIn;
 using SCM.Mobile.DTO.Query;
 
 namespace SCM.Mobile.DTO.Edit

@@ -2,7 +2,6 @@ using System;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System.Linq;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using SCM.Mobile.Resources.DTO.Edit;
 using System.Runtime.Serialization;
 using SCM.Contract.ConvertValue.Configration;
 using SCM.Contract.ConvertValue.Mobile;

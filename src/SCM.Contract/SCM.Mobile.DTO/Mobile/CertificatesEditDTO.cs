@@ -2,7 +2,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System;
 using System.Runtime.Serialization;
-using SCM.Mobile.Model.Models;
 using System.ComponentModel.DataAnnotations;
 
 namespace SCM.Mobile.DTO.Edit
@@ -27,7 +26,7 @@ namespace SCM.Mobile.DTO.Edit
         /// 证件类型
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(SCM.Contract.ConvertValue.Configration.IPrivateSysCodeConvert), "CertificatesTypeSC")]
         public string CERTIFICATE_TYPE { get; set; }
 
@@ -35,7 +34,7 @@ namespace SCM.Mobile.DTO.Edit
         /// 证件名称
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(SCM.Contract.ConvertValue.Configration.IPrivateSysCodeConvert), "CertificatesNameSC")]
         public string CERTIFICATE_NAME { get; set; }
 
@@ -50,7 +49,7 @@ namespace SCM.Mobile.DTO.Edit
         /// 等级
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(SCM.Contract.ConvertValue.Configration.IPrivateSysCodeConvert), "CertificatesGradeSC")]
         public string CERTIFICATE_GRADE { get; set; }
 
@@ -58,7 +57,7 @@ namespace SCM.Mobile.DTO.Edit
         /// 发证单位
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(SCM.Contract.ConvertValue.Configration.IPrivateSysCodeConvert), "CertificatesIssuingUnitSC")]
         public string CERTIFICATE_ISSUING_UNIT { get; set; }
 
@@ -67,7 +66,7 @@ namespace SCM.Mobile.DTO.Edit
         /// </summary>
         [Required]
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         [ConvertValue("10:设备,20:司机")]
         public string OWNING_OBJECT_SC { get; set; }
 
@@ -75,7 +74,7 @@ namespace SCM.Mobile.DTO.Edit
         /// 所属组织
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
         [ConvertValue(typeof(Contract.ConvertValue.RoleManage.IConfigConvertChildDomainName), "", NotAddAttr = false)]
         public string DOMAIN_NAME { get; set; }
 
@@ -83,21 +82,21 @@ namespace SCM.Mobile.DTO.Edit
         /// 所属组织
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Label)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Label)]
         public string DISPLAY_DOMAIN_NAME { get; set; }
 
         /// <summary>
         /// 外键ID
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         public string OBJECT_GID { get; set; }
 
         /// <summary>
         /// 设备
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.AutoInput, AutoComplateSourceUrl = "GetEquipmentList", AutoComplateIsMatch = true,
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.AutoInput, AutoComplateSourceUrl = "GetEquipmentList", AutoComplateIsMatch = true,
               AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetEquipmentListByPage",
               AutoComplateAdvancedSearchType = typeof(SCM.Mobile.DTO.Query.TruckMstQueryDTO), AutoComplateSndID = "OBJECT_GID")]
         public string OBJECT_ID { get; set; }
@@ -106,7 +105,7 @@ namespace SCM.Mobile.DTO.Edit
         /// 司机
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.AutoInput, AutoComplateSourceUrl = "GetDriverMstList", AutoComplateIsMatch = true,
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.AutoInput, AutoComplateSourceUrl = "GetDriverMstList", AutoComplateIsMatch = true,
             AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetDriverMstListByPage",
             AutoComplateAdvancedSearchType = typeof(SCM.Mobile.DTO.Query.DriverMstQueryDTO), AutoComplateSndID = "OBJECT_GID")]
         public string OBJECT_ID2 { get; set; }
@@ -115,14 +114,14 @@ namespace SCM.Mobile.DTO.Edit
         /// 建议车型GID
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         public string EQUIPMENT_TYPE_GID { get; set; }
 
         /// <summary>
         /// 建议车型ID
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.AutoInput, AutoComplateSourceUrl = "GetEquipmentTypeList", AutoComplateIsMatch = true,
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.AutoInput, AutoComplateSourceUrl = "GetEquipmentTypeList", AutoComplateIsMatch = true,
             AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetEquipmentTypeListByPage",
               AutoComplateAdvancedSearchType = typeof(SCM.Mobile.DTO.Query.EquipmentTypeQueryDTO), AutoComplateSndID = "EQUIPMENT_TYPE_GID")]
         public string EQUIPMENT_TYPE_ID { get; set; }
@@ -152,49 +151,49 @@ namespace SCM.Mobile.DTO.Edit
         /// 生效日期
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Date)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Date)]
         public DateTime? EFFECTIVE_DATE { get; set; }
 
         /// <summary>
         /// 失效日期
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Date)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Date)]
         public DateTime? EXPIRATION_DATE { get; set; }
 
         /// <summary>
         /// 年审日期
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Date)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Date)]
         public DateTime? TRANSACT_DATE { get; set; }
 
         /// <summary>
         /// 添加人
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         public string CREATED_BY { get; set; }
 
         /// <summary>
         /// 添加时间
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         public DateTime CREATED_DATE { get; set; }
 
         /// <summary>
         /// 修改人
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         public string UPDATED_BY { get; set; }
 
         /// <summary>
         /// 修改时间
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         public DateTime UPDATED_DATE { get; set; }
 
         /// <summary>
@@ -208,7 +207,7 @@ namespace SCM.Mobile.DTO.Edit
         /// TTID
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         public string TTID { get; set; }
     }
 }

@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using SCM.Mobile.Model.Models;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
@@ -26,14 +25,14 @@ namespace SCM.Mobile.DTO.Edit
         /// 容器总质量
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Exponent, RelatedProperty = "TOTAL_MASS_UOM")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Exponent, RelatedProperty = "TOTAL_MASS_UOM")]
         public decimal TOTAL_MASS { get; set; }
 
         /// <summary>
         /// 容器总质量单位
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "1")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "1")]
         [ConvertValue(typeof(SCM.Contract.ConvertValue.Configration.IPublicSysCodeConvert), "WeightUnit")]
         public string TOTAL_MASS_UOM { get; set; }
 
@@ -41,14 +40,14 @@ namespace SCM.Mobile.DTO.Edit
         /// 载重量
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Exponent, RelatedProperty = "LOAD_CAPACITY_UOM")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Exponent, RelatedProperty = "LOAD_CAPACITY_UOM")]
         public decimal LOAD_CAPACITY { get; set; }
 
         /// <summary>
         /// 载重量单位
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "1")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "1")]
         [ConvertValue(typeof(SCM.Contract.ConvertValue.Configration.IPublicSysCodeConvert), "WeightUnit")]
         public string LOAD_CAPACITY_UOM { get; set; }
 
@@ -56,14 +55,14 @@ namespace SCM.Mobile.DTO.Edit
         /// 体积
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Exponent, RelatedProperty = "TOTAL_VOLUME_UOM")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Exponent, RelatedProperty = "TOTAL_VOLUME_UOM")]
         public decimal TOTAL_VOLUME { get; set; }
 
         /// <summary>
         /// 体积单位
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "CBM")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "CBM")]
         [ConvertValue(typeof(SCM.Contract.ConvertValue.Configration.IPublicSysCodeConvert), "VolumeUnit")]
         public string TOTAL_VOLUME_UOM { get; set; }
 
@@ -71,7 +70,7 @@ namespace SCM.Mobile.DTO.Edit
         /// 容器类型
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = true)]
         [ConvertValue(typeof(SCM.Contract.ConvertValue.Configration.IPrivateSysCodeConvert), "ContainerMstType")]
         public string CONTAINER_TYPE_PSC { get; set; }
 
@@ -79,14 +78,14 @@ namespace SCM.Mobile.DTO.Edit
         /// 外型长
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Exponent, RelatedProperty = "CONTAINER_OUT_LENGTH_UOM")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Exponent, RelatedProperty = "CONTAINER_OUT_LENGTH_UOM")]
         public decimal CONTAINER_OUT_LENGTH { get; set; }
 
         /// <summary>
         /// 外型长单位
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "1")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "1")]
         [ConvertValue(typeof(SCM.Contract.ConvertValue.Configration.IPublicSysCodeConvert), "LengthUnit")]
         public string CONTAINER_OUT_LENGTH_UOM { get; set; }
 
@@ -94,14 +93,14 @@ namespace SCM.Mobile.DTO.Edit
         /// 外型宽
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Exponent, RelatedProperty = "CONTAINER_OUT_WIDTH_UOM")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Exponent, RelatedProperty = "CONTAINER_OUT_WIDTH_UOM")]
         public decimal CONTAINER_OUT_WIDTH { get; set; }
 
         /// <summary>
         /// 外型宽单位
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "1")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "1")]
         [ConvertValue(typeof(SCM.Contract.ConvertValue.Configration.IPublicSysCodeConvert), "LengthUnit")]
         public string CONTAINER_OUT_WIDTH_UOM { get; set; }
 
@@ -109,14 +108,14 @@ namespace SCM.Mobile.DTO.Edit
         /// 外型高
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Exponent, RelatedProperty = "CONTAINER_OUT_HEIGHT_UOM")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Exponent, RelatedProperty = "CONTAINER_OUT_HEIGHT_UOM")]
         public decimal CONTAINER_OUT_HEIGHT { get; set; }
 
         /// <summary>
         /// 外型高单位
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "1")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "1")]
         [ConvertValue(typeof(SCM.Contract.ConvertValue.Configration.IPublicSysCodeConvert), "LengthUnit")]
         public string CONTAINER_OUT_HEIGHT_UOM { get; set; }
 
@@ -124,7 +123,7 @@ namespace SCM.Mobile.DTO.Edit
         /// GPS
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.AutoInput, AutoComplateSourceUrl = "GetGpsList", AutoComplateIsMatch = true,
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.AutoInput, AutoComplateSourceUrl = "GetGpsList", AutoComplateIsMatch = true,
              AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetGpsListByPage",
              AutoComplateAdvancedSearchType = typeof(SCM.Mobile.DTO.Query.GPSEquipmentQueryDTO), AutoComplateSndID = "GPS_GID")]
         public string GPS_ID { get; set; }
@@ -133,28 +132,28 @@ namespace SCM.Mobile.DTO.Edit
         /// 备注
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Text)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Text)]
         public string REMARK { get; set; }
 
         /// <summary>
         /// 主封条
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Int)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Int)]
         public int SEAL_MAIN { get; set; }
 
         /// <summary>
         /// 旁封条
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Int)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Int)]
         public int SEAL_SIDE { get; set; }
 
         /// <summary>
         /// 添加人
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         [NotImport]
         public string CREATED_BY { get; set; }
 
@@ -162,7 +161,7 @@ namespace SCM.Mobile.DTO.Edit
         /// 添加时间
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         [NotImport]
         public DateTime CREATED_DATE { get; set; }
 
@@ -170,7 +169,7 @@ namespace SCM.Mobile.DTO.Edit
         /// 修改人
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         [NotImport]
         public string UPDATED_BY { get; set; }
 
@@ -178,7 +177,7 @@ namespace SCM.Mobile.DTO.Edit
         /// 修改时间
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         [NotImport]
         public DateTime UPDATED_DATE { get; set; }
 
@@ -186,7 +185,7 @@ namespace SCM.Mobile.DTO.Edit
         /// TTID
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         [NotImport]
         public string TTID { get; set; }
 
@@ -194,7 +193,7 @@ namespace SCM.Mobile.DTO.Edit
         /// GPS设备GID
         /// </summary>
         [DataMember]
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         [NotImport]
         public string GPS_GID { get; set; }
 
@@ -237,7 +236,7 @@ namespace SCM.Mobile.DTO.Edit
         /// 建议车型
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList, DropDownListTextCopyID = "EQUIPMENT_TYPE_ID")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListTextCopyID = "EQUIPMENT_TYPE_ID")]
         [ConvertValue(typeof(SCM.Contract.ConvertValue.Mobile.IEquipmentTypeConvert))]
         [NotImport]
         public string EQUIPMENT_TYPE_GID { get; set; }
@@ -246,7 +245,7 @@ namespace SCM.Mobile.DTO.Edit
         /// 建议车型ID
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.Label)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Label)]
         public string EQUIPMENT_TYPE_ID { get; set; }
     }
 

@@ -1,5 +1,4 @@
 using System;
-using SCM.Mobile.Model.Models;
 
 namespace SCM.Mobile.DTO.Edit
 {

@@ -33,7 +33,7 @@ namespace SCM.Mobile.DTO.Edit
         /// <summary>
         /// UPDATED_DATE
         /// </summary>
-        [DTOEdit(CType = DTOEdit.ControlType.Label)]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Label)]
         public DateTime? UPDATED_DATE { get; set; }
     }
 }

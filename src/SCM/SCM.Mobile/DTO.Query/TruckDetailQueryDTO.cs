@@ -1,4 +1,3 @@
-using Quantum.Framework.Core.StandardLib.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using SCM.Contract.ConvertValue.RoleManage;
 using System.Runtime.Serialization;

@@ -1,8 +1,5 @@
-using SCM.Contract.ConvertValue;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using SCM.Contract.ConvertValue.BasicCode;
 using SCM.Mobile.DTO.Query;
-using SCM.Mobile.Model;
 using System.Runtime.Serialization;
 
 namespace SCM.Mobile.DTO.Edit

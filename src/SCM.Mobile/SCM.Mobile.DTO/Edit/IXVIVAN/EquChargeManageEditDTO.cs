@@ -1,9 +1,8 @@
-using SCM.Contract.ConvertValue;
 using SCM.Contract.ConvertValue.RoleManage;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using SCM.Contract.ConvertValue.Mobile;
 using SCM.Mobile.DTO.Query;
-using SCM.Mobile.Model.Models;
+using SCM.Mobile.DTO.Model;
 using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.UDF;

@@ -1,7 +1,5 @@
-using SCM.Contract.ConvertValue;
 using SCM.Contract.ConvertValue.Configration;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using SCM.Mobile.Model.Models;
 using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.UDF;

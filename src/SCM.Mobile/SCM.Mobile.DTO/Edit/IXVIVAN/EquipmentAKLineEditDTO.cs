@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using SCM.Mobile.Model.Models;
 using System.Runtime.Serialization;
 
 namespace SCM.Mobile.DTO.Edit

@@ -1,7 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.Controls.AutoComplete.Controller;
-using Quantum.FrameWorkCore.WebUI.Controls.Button.Controller;
-using Quantum.FrameWorkCore.WebUI.Controls.MenuToolBar.Controller;
 using SCM.Contract.ConvertValue.Configration;
 using SCM.Contract.ConvertValue.RoleManage;
 using SCM.Mobile.DTO.Query;

@@ -1,0 +1,13 @@
+// Stand-in for the Quantum framework (Quantum.FrameWorkCore), the maker's own web framework, which can't be had.
+using System;
+
+namespace Quantum.FrameWorkCore.WebUI.AttributeTool
+{
+    /// <summary>
+    /// 主键字段
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    public class PrimaryKeyAttribute : Attribute
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using Quantum.FrameWorkCore.ExceptionEx;
+using SCM.Mobile.DTO.Common;
+using Xunit;
+
+namespace SCM.Mobile.DTO.Tests
+{
+    public class LicensePlateValidatorTests
+    {
+        [Theory]
+        [InlineData("京A12345", true)]
+        [InlineData("粤B·D12345", true)]
+        [InlineData("沪A1234挂", true)]
+        [InlineData("京A1234O", false)]
+        [InlineData("XA12345", false)]
+        public void Validate_AcceptsOnlyWellFormedPlates(string plate, bool expected)
+        {
+            Assert.Equal(expected, LicensePlateValidator.Validate(plate, false));
+        }
+
+        [Fact]
+        public void Validate_PlateTooShort_ThrowsOrReturnsFalse()
+        {
+            var ex = Assert.Throws<BusinessException>(() => LicensePlateValidator.Validate("京A123", true));
+            Assert.StartsWith("车牌号无效", ex.Message);
+            Assert.False(LicensePlateValidator.Validate("京A123", false));
+        }
+    }
+}
