@@ -49,6 +49,14 @@ namespace SCM.Mobile.DTO.Tests
         }
 
         [Fact]
+        public void EditFormBindsPackageUnitCode()
+        {
+            var dto = ContractJsonTests.Read<EquipmentTypeEditDTO>("{\"TOTAL_PACKAGE\":12,\"TOTAL_PACKAGE_UOM\":\"PCS\"}");
+            Assert.Equal(12m, dto.TOTAL_PACKAGE);
+            Assert.Equal("PCS", dto.TOTAL_PACKAGE_UOM);
+        }
+
+        [Fact]
         public void QueryGridDeclaresHiddenSummedAndConvertedColumns()
         {
             var grid = typeof(EquChargeManageQueryDTO);

@@ -5,14 +5,16 @@ using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using SCM.Mobile.DTO.Common;
+using SCM.Mobile.DTO.Model;
 using SCM.Mobile.DTO.ParamModels;
+using SCM.Mobile.DTO.Query;
 using Xunit;
 
 namespace SCM.Mobile.DTO.Tests
 {
     public class ContractJsonTests
     {
-        private static T Read<T>(string json)
+        internal static T Read<T>(string json)
         {
             using (var stream = new MemoryStream(Encoding.UTF8.GetBytes(json)))
             {
@@ -44,6 +46,14 @@ namespace SCM.Mobile.DTO.Tests
             Assert.Contains("\"IsPass\":true", json);
             Assert.Contains("上海", json);
             Assert.Contains("江苏", json);
+        }
+
+        [Fact]
+        public void EveryMemberOfBidAndDriverIsSent()
+        {
+            Assert.Contains("\"IS_NEGOTIATE\":\"Y\"", Write(new AppBidInfo { IS_NEGOTIATE = "Y" }));
+            Assert.Contains("\"LINE_ID\":3", Write(new MyBidInfoDTO { LINE_ID = 3 }));
+            Assert.Contains("\"IS_ATTACHMENT\":\"Y\"", Write(new tt_driver { IS_ATTACHMENT = "Y" }));
         }
 
         [Fact]

@@ -24,5 +24,15 @@ namespace SCM.Mobile.DTO.Tests
             Assert.StartsWith("车牌号无效", ex.Message);
             Assert.False(LicensePlateValidator.Validate("京A123", false));
         }
+
+        [Theory]
+        [InlineData("XA12345")]
+        [InlineData("京A1234O")]
+        [InlineData("京AO12345")]
+        [InlineData("京AABCD1")]
+        public void Validate_WrongFormatWithThrowException_Throws(string plate)
+        {
+            Assert.Throws<BusinessException>(() => LicensePlateValidator.Validate(plate, true));
+        }
     }
 }

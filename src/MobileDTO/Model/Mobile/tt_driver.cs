@@ -55,6 +55,7 @@ namespace SCM.Mobile.DTO.Model
         /// </summary>
         [DataMember]
         public int STATUS { get; set; }
+        [DataMember]
         public string IS_ATTACHMENT { get; set; }
         ///<summary>
         /// 司机集合

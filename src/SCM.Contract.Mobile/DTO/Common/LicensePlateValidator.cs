@@ -31,7 +31,7 @@ namespace SCM.Mobile.DTO.Common
                 Regex r = new Regex(@"^[京津冀晋蒙辽吉黑沪苏浙皖闽赣鲁豫鄂湘粤桂琼渝川贵云藏陕甘青宁新][·]{0,1}[A-Z][·]{0,1}[0-9A-Z]{4,6}[挂]{0,1}$");
                 if (!r.IsMatch(licensePlateNo)) //用正规表达式确认车牌的格式
                 {
-                    return false;
+                    return throwException ? throw new BusinessException("车牌号无效,格式不符合规则") : false;
                 }
                 
                 licensePlateNo = licensePlateNo.Replace("·", "").Replace("挂", "");//去除决车牌号 可能的干扰
@@ -40,7 +40,7 @@ namespace SCM.Mobile.DTO.Common
                 {
                     if (license.Contains("O") || license.Contains("I"))
                     {
-                        return false;
+                        return throwException ? throw new BusinessException("车牌号无效,格式不符合规则") : false;
                     }
                     int digitCount = license.Count(w =>
                     {
@@ -60,7 +60,7 @@ namespace SCM.Mobile.DTO.Common
                 {
                     if (license.Contains("O") || license.Contains("I"))
                     {
-                        return false;
+                        return throwException ? throw new BusinessException("车牌号无效,格式不符合规则") : false;
                     }
                     var regx = new List<string>() { "^[0-9]{6}$", "^[A-Z][0-9]{5}$", "^[0-9]{5}[A-Z]$", "^[A-Z]{2}[0-9]{4}$" };
                     for (int i = 0; i < regx.Count; i++)
@@ -72,7 +72,7 @@ namespace SCM.Mobile.DTO.Common
                         }
                     }
                 }
-                return false;
+                return throwException ? throw new BusinessException("车牌号无效,格式不符合规则") : false;
             }
             catch (Exception ex)
             {

@@ -130,6 +130,7 @@ namespace SCM.Mobile.DTO.ParamModels
         [DataMember]
         public string PACKAGE_REMARK { get; set; }
 
+        [DataMember]
         public string IS_NEGOTIATE { get; set; }
 
         [DataMember]

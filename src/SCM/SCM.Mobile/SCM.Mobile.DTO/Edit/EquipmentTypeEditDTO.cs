@@ -47,7 +47,7 @@ namespace SCM.Mobile.DTO.Edit
         [DataMember]
         [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         [ConvertValue(typeof(IPublicSysCodeConvert), "PackageUnit")]//必须显示指明接口实现类型
-        public decimal TOTAL_PACKAGE_UOM { get; set; }//总件数包装单位
+        public string TOTAL_PACKAGE_UOM { get; set; }//总件数包装单位
 
         [DataMember]
         [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.MultiSelect)]

@@ -65,6 +65,7 @@ namespace SCM.Mobile.DTO.Query
         /// <summary>
         /// 行项目ID
         /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public decimal LINE_ID { get; set; }
 
