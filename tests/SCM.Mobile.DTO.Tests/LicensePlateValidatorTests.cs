@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using Quantum.FrameWorkCore.ExceptionEx;
 using SCM.Mobile.DTO.Common;
 using Xunit;
@@ -23,6 +24,11 @@ namespace SCM.Mobile.DTO.Tests
             var ex = Assert.Throws<BusinessException>(() => LicensePlateValidator.Validate("京A123", true));
             Assert.StartsWith("车牌号无效", ex.Message);
             Assert.False(LicensePlateValidator.Validate("京A123", false));
+
+            // the rethrow keeps the line of the failed check, not the catch's
+            var formatEx = Assert.Throws<BusinessException>(() => LicensePlateValidator.Validate("XA12345", true));
+            Assert.NotEqual(new StackTrace(ex, true).GetFrame(0).GetFileLineNumber(),
+                new StackTrace(formatEx, true).GetFrame(0).GetFileLineNumber());
         }
 
         [Theory]

@@ -78,7 +78,7 @@ namespace SCM.Mobile.DTO.Common
             {
                 LogEx.LogError(ex);
                 if (throwException)
-                    throw ex;
+                    throw;
                 return false;
             }
         }
